@@ -1170,7 +1170,23 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
 
         public System.Collections.Generic.List<Role> GetUserDefinedRoles(bool assignedOnly)
         {
-            return base.Channel.GetUserDefinedRoles(assignedOnly);
+            if ((CheckProxyInstance() == false))
+            {
+                InitProxyInstance();
+            }
+            try
+            {
+                return _instance.Channel.GetUserDefinedRoles(assignedOnly);
+            }
+            catch (System.Exception e)
+            {
+                if ((CheckThrownException(e) == false))
+                {
+                    throw;
+                }
+                InitProxyInstance();
+                return _instance.Channel.GetUserDefinedRoles(assignedOnly);
+            }
         }
 
         public void SetCurrentDomain(string newDomain)
@@ -1301,7 +1317,23 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
 
         public void RefreshCache()
         {
-            base.Channel.RefreshCache();
+            if ((CheckProxyInstance() == false))
+            {
+                InitProxyInstance();
+            }
+            try
+            {
+                _instance.Channel.RefreshCache();
+            }
+            catch (System.Exception e)
+            {
+                if ((CheckThrownException(e) == false))
+                {
+                    throw;
+                }
+                InitProxyInstance();
+                _instance.Channel.RefreshCache();
+            }
         }
 
         public System.Collections.Generic.List<EntityType> GetEntityTypes()
