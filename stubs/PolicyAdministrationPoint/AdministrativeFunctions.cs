@@ -23,10 +23,26 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
             public readonly HashSet<(Guid EntityType, Guid Operation)> ActionEntityTypes = new HashSet<(Guid, Guid)>();
         }
 
+        class Account
+        {
+            public UserGroup Entry;
+            public string Password;
+            public string[] Groups;
+
+            public bool InGroup(string name)
+            {
+                return Groups != null && Groups.Contains(name, StringComparer.OrdinalIgnoreCase);
+            }
+        }
+
         readonly string _seedFile;
         readonly Dictionary<string, Store> _stores = new Dictionary<string, Store>();
         List<string> _policyDomains;
         string _currentDomain;
+        List<Account> _directory;
+        List<Subscription> _subscriptions;
+        string _caller;
+        string _superUsers;
 
         public AdministrativeFunctions(string seedFile)
         {
@@ -38,12 +54,34 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
         void Load()
         {
             var domains = new List<string>();
+            _directory = new List<Account>();
+            _subscriptions = new List<Subscription>();
             foreach (var line in File.ReadAllLines(_seedFile))
             {
                 var fields = line.Split('#')[0].Trim().Split(';');
-                if (fields[0] == "domain")
+                switch (fields[0])
                 {
-                    domains.Add(fields[1]);
+                    case "domain":
+                        domains.Add(fields[1]);
+                        break;
+                    case "subscriber":
+                        _subscriptions.Add(new Subscription { Id = fields[1], Name = fields[2] });
+                        break;
+                    case "group":
+                    case "user":
+                        _directory.Add(new Account
+                        {
+                            Entry = new UserGroup { Domain = fields[1], Name = fields[2], Sid = fields[3] },
+                            Password = fields[0] == "user" ? fields[4] : null,
+                            Groups = fields[0] == "user" ? fields[5].Split(',') : null
+                        });
+                        break;
+                    case "caller":
+                        _caller = fields[1];
+                        break;
+                    case "superusers":
+                        _superUsers = fields[1];
+                        break;
                 }
             }
             foreach (var domain in domains.Where(d => !_stores.ContainsKey(d)))
@@ -181,7 +219,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
 
         public List<User> GetRoleUsers(Guid roleId)
         {
-            return Current.RoleUsers.Where(u => u.Role == roleId).Select(u => new User { Id = u.Sid }).ToList();
+            return Current.RoleUsers.Where(u => u.Role == roleId).Select(u => new User { Id = u.Sid, Name = GetUserBySid(u.Sid)?.Name }).ToList();
         }
 
         public void InsertResource(string resource, string resourceType)
@@ -271,17 +309,78 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
             _currentDomain = newDomain;
         }
 
-        public void RefreshCache() { }
-        public List<string> GetDomains() { throw new NotImplementedException(); }
-        public List<UserGroup> SearchUsers(string domain, string searchText) { throw new NotImplementedException(); }
-        public UserGroup GetUserBySid(string userSid) { throw new NotImplementedException(); }
-        public UserGroup GetUserByUserName(string userName) { throw new NotImplementedException(); }
-        public List<UserGroup> GetUsersForGroups(List<UserGroup> groups) { throw new NotImplementedException(); }
-        public List<string> GetAllUserRoles() { throw new NotImplementedException(); }
-        public string GetUserGroupId(string userRoleName) { throw new NotImplementedException(); }
-        public bool GetCallerIsSuperUser() { throw new NotImplementedException(); }
-        public void ChangeUserPassword(string domainname, string username, string oldpassword, string newpassword) { throw new NotImplementedException(); }
-        public List<Subscription> GetSubscriptions() { throw new NotImplementedException(); }
-        public void SyncronizeAllSubscribers(List<string> subscriptionIds) { throw new NotImplementedException(); }
+        static bool SameName(string a, string b)
+        {
+            return string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+        }
+
+        IEnumerable<Account> Groups
+        {
+            get { return _directory.Where(a => a.Password == null); }
+        }
+
+        Account UserByName(string userName)
+        {
+            var parts = userName.Split('\\');
+            return _directory.FirstOrDefault(a => a.Password != null && SameName(a.Entry.Name, parts.Last()) && (parts.Length == 1 || SameName(a.Entry.Domain, parts[0])));
+        }
+
+        public void RefreshCache() { Load(); }
+        public List<string> GetDomains() { return _directory.Select(a => a.Entry.Domain).Distinct().ToList(); }
+
+        public List<UserGroup> SearchUsers(string domain, string searchText)
+        {
+            return _directory.Where(a => SameName(a.Entry.Domain, domain) && a.Entry.Name.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) >= 0).Select(a => a.Entry).ToList();
+        }
+
+        public UserGroup GetUserBySid(string userSid) { return _directory.Select(a => a.Entry).FirstOrDefault(e => e.Sid == userSid); }
+        public UserGroup GetUserByUserName(string userName) { return UserByName(userName)?.Entry; }
+
+        public List<UserGroup> GetUsersForGroups(List<UserGroup> groups)
+        {
+            var wanted = Groups.Where(g => groups.Any(w => w.Sid == g.Entry.Sid)).ToList();
+            return _directory.Where(u => wanted.Any(g => SameName(u.Entry.Domain, g.Entry.Domain) && u.InGroup(g.Entry.Name))).Select(u => u.Entry).ToList();
+        }
+
+        public List<string> GetAllUserRoles() { return Groups.Select(g => g.Entry.Name).Distinct().ToList(); }
+        public string GetUserGroupId(string userRoleName) { return Groups.FirstOrDefault(g => SameName(g.Entry.Name, userRoleName))?.Entry.Sid; }
+
+        public bool GetCallerIsSuperUser()
+        {
+            var caller = UserByName(_caller);
+            return caller != null && caller.InGroup(_superUsers);
+        }
+
+        public void ChangeUserPassword(string domainname, string username, string oldpassword, string newpassword)
+        {
+            if (!GetDomains().Contains(domainname, StringComparer.OrdinalIgnoreCase))
+            {
+                throw new FaultException<NetworkPathNotFoundException>(new NetworkPathNotFoundException(), "Unknown domain: " + domainname);
+            }
+            var user = UserByName(domainname + "\\" + username);
+            if (user == null)
+            {
+                throw new FaultException<GroupNameNotFoundException>(new GroupNameNotFoundException(), "Unknown user: " + username);
+            }
+            if (user.Password != oldpassword)
+            {
+                throw new FaultException<IncorrectPasswordException>(new IncorrectPasswordException(), "The old password is wrong.");
+            }
+            if (newpassword.Length < 8)
+            {
+                throw new FaultException<PasswordPolicyException>(new PasswordPolicyException(), "The new password is shorter than 8 characters.");
+            }
+            user.Password = newpassword;
+        }
+
+        public List<Subscription> GetSubscriptions() { return _subscriptions; }
+
+        public void SyncronizeAllSubscribers(List<string> subscriptionIds)
+        {
+            foreach (var subscription in _subscriptions.Where(s => subscriptionIds.Contains(s.Id)))
+            {
+                subscription.LastSynchronized = DateTime.Now;
+            }
+        }
     }
 }

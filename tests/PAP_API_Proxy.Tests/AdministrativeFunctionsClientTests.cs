@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using Xunit;
@@ -107,7 +108,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests
                 Assert.Contains(roleId, Ids(client.GetRoles(true)));
                 client.AssignUser(user.Id, roleId);
                 Assert.Equal(new[] { roleId }, Ids(client.GetUserRoles(user)));
-                Assert.Equal(user.Id, client.GetRoleUsers(role).Single().Id);
+                Assert.Equal("bob", client.GetRoleUsers(role).Single().Name);
                 client.DeassignUser(user.Id, roleId);
                 Assert.Empty(client.GetUserRoles(user));
                 client.AssignUser(user.Id, roleId);
@@ -180,6 +181,85 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests
                     client.SetCurrentDomain("Sales");
                 }
                 Assert.NotNull(client.GetRoleByName("Sales lead"));
+            }
+        }
+
+        [Fact]
+        public void SearchesTheDirectory()
+        {
+            using (var client = Connect())
+            {
+                Assert.Equal(new[] { "EXAMPLE", "BRANCH" }, client.GetDomains());
+                Assert.Equal(new[] { "alice" }, client.SearchUsers("example", "LIC").Select(u => u.Name));
+                Assert.Equal("bob", client.GetUserBySid("S-1-5-21-7-1002").Name);
+                Assert.Equal("S-1-5-21-8-1001", client.GetUserByUserName(@"BRANCH\carol").Sid);
+                Assert.Equal("S-1-5-21-8-1001", client.GetUserByUserName("carol").Sid);
+                Assert.Null(client.GetUserByUserName(@"EXAMPLE\carol"));
+                var groups = client.SearchUsers("EXAMPLE", "Clerks").Concat(client.SearchUsers("EXAMPLE", "Administrators")).ToList();
+                Assert.Equal(new[] { "alice", "bob" }, client.GetUsersForGroups(groups).Select(u => u.Name));
+                Assert.Equal(new[] { "Administrators", "Clerks", "Tellers" }, client.GetAllUserRoles());
+                Assert.Equal("S-1-5-21-7-512", client.GetUserGroupId("Administrators"));
+                Assert.Null(client.GetUserGroupId("Auditors"));
+                Assert.True(client.GetCallerIsSuperUser());
+            }
+        }
+
+        [Fact]
+        public void ChangesAPassword()
+        {
+            using (var client = Connect())
+            {
+                client.ChangeUserPassword("BRANCH", "carol", "Carol-pass1", "Carol-pass2");
+                Assert.Throws<FaultException<IncorrectPasswordException>>(() => client.ChangeUserPassword("BRANCH", "carol", "Carol-pass1", "Carol-pass3"));
+                client.ChangeUserPassword("BRANCH", "carol", "Carol-pass2", "Carol-pass1");
+            }
+        }
+
+        [Fact]
+        public void RefusesAPasswordChangeForAnUnknownDomainOrUserOrAShortPassword()
+        {
+            using (var client = Connect())
+            {
+                Assert.Throws<FaultException<NetworkPathNotFoundException>>(() => client.ChangeUserPassword("HEAD", "bob", "Bob-pass1", "Bob-pass2"));
+                Assert.Throws<FaultException<GroupNameNotFoundException>>(() => client.ChangeUserPassword("BRANCH", "bob", "Bob-pass1", "Bob-pass2"));
+                Assert.Throws<FaultException<PasswordPolicyException>>(() => client.ChangeUserPassword("EXAMPLE", "bob", "Bob-pass1", "short"));
+            }
+        }
+
+        [Fact]
+        public void SynchronisesSubscribers()
+        {
+            using (var client = Connect())
+            {
+                Assert.Equal(new[] { "pdp-1", "pdp-2" }, client.GetSubscriptions().Select(s => s.Id));
+                client.SyncronizeAllSubscribers(new List<string> { "pdp-2" });
+                var subscriptions = client.GetSubscriptions();
+                Assert.Null(subscriptions[0].LastSynchronized);
+                Assert.NotNull(subscriptions[1].LastSynchronized);
+            }
+        }
+
+        [Fact]
+        public void RefreshesTheCacheFromTheSeedFile()
+        {
+            var seed = File.ReadAllText(_pap.SeedFile);
+            using (var client = Connect())
+            {
+                try
+                {
+                    client.AddRole("Refresher", "");
+                    File.AppendAllText(_pap.SeedFile, "user;BRANCH;dave;S-1-5-21-8-1002;Dave-pass1;Tellers\ncaller;BRANCH\\dave\n");
+                    Assert.Null(client.GetUserByUserName("dave"));
+                    client.RefreshCache();
+                    Assert.Equal("S-1-5-21-8-1002", client.GetUserByUserName("dave").Sid);
+                    Assert.False(client.GetCallerIsSuperUser());
+                    Assert.NotNull(client.GetRoleByName("Refresher"));
+                }
+                finally
+                {
+                    File.WriteAllText(_pap.SeedFile, seed);
+                    client.RefreshCache();
+                }
             }
         }
     }
