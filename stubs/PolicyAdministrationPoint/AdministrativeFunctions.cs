@@ -139,7 +139,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
 
         T ByName<T>(string name, Guid excludedId) where T : DefinitionBase
         {
-            return Current.Definitions.OfType<T>().FirstOrDefault(d => d.Id != excludedId && string.Equals(d.Name, name, StringComparison.OrdinalIgnoreCase));
+            return Current.Definitions.OfType<T>().FirstOrDefault(d => d.Id != excludedId && SameName(d.Name, name));
         }
 
         List<DefinitionBase> Definitions(IEnumerable<Guid> ids)
@@ -147,9 +147,10 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
             return Current.Definitions.Where(d => ids.Contains(d.Id)).ToList();
         }
 
-        IEnumerable<Guid> ChildIds(string parentId)
+        List<Guid> ChildIds(string parentId)
         {
-            return Current.Children.Where(c => c.Parent == Guid.Parse(parentId)).Select(c => c.Child);
+            var parent = Guid.Parse(parentId);
+            return Current.Children.Where(c => c.Parent == parent).Select(c => c.Child).ToList();
         }
 
         public string AddRole(string name, string description) { return Add<Role>(name, description); }
@@ -193,7 +194,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint
 
         public List<DefinitionBase> GetRolesDefinitionIntersect(List<string> roleIds)
         {
-            return Definitions(roleIds.Select(ChildIds).Aggregate((common, children) => common.Intersect(children)).ToList());
+            return Definitions(roleIds.Select(ChildIds).Aggregate((common, children) => common.Intersect(children).ToList()));
         }
 
         public bool IsChild(string id)
